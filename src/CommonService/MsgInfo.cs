@@ -1,0 +1,6 @@
+namespace CommonService.PubData
+{
+    public class MsgInfo
+    {
+    }
+}
