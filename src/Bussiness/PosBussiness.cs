@@ -14,7 +14,6 @@ namespace CYInterface_PayAsMember_UMS.Bussiness
             // Every call succeeds: msg stays null and res always carries RetCode "0000" with the
             // same fixed card number.
             msg = null;
-            string errMsg = string.Empty;
             res = new R_PayAsMember_UMS();
             res.RetCode = "0000";
             res.MbrCardNo = "1234567";
